@@ -221,12 +221,86 @@ namespace AxGTMaskDate
     }
     public delegate void _DGTMaskDateEvents_KeyDownEventHandler(object sender, _DGTMaskDateEvents_KeyDownEvent e);
 
+    // Summary:
+    //     Provides data for the MouseDown event of the GTMaskDate control.
+    public class _DGTMaskDateEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DGTMaskDateEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
     public delegate void _DGTMaskDateEvents_MouseDownEventHandler(object sender, _DGTMaskDateEvents_MouseDownEvent e);
 
+    // Summary:
+    //     Provides data for the MouseMove event of the GTMaskDate control.
+    public class _DGTMaskDateEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DGTMaskDateEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
     public delegate void _DGTMaskDateEvents_MouseMoveEventHandler(object sender, _DGTMaskDateEvents_MouseMoveEvent e);
 
+    // Summary:
+    //     Provides data for the MouseUp event of the GTMaskDate control.
+    public class _DGTMaskDateEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public _DGTMaskDateEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
     public delegate void _DGTMaskDateEvents_MouseUpEventHandler(object sender, _DGTMaskDateEvents_MouseUpEvent e);
 
+    // Summary:
+    //     Provides data for the Error event of the GTMaskDate control.
+    public class _DGTMaskDateEvents_ErrorEvent
+    {
+        public short number;
+        public string description;
+        public int scode;
+        public string source;
+        public string helpFile;
+        public int helpContext;
+        public bool cancelDisplay;
+
+        public _DGTMaskDateEvents_ErrorEvent(short number, string description, int scode, string source, string helpFile, int helpContext, bool cancelDisplay)
+        {
+            this.number = number;
+            this.description = description;
+            this.scode = scode;
+            this.source = source;
+            this.helpFile = helpFile;
+            this.helpContext = helpContext;
+            this.cancelDisplay = cancelDisplay;
+        }
+    }
     public delegate void _DGTMaskDateEvents_ErrorEventHandler(object sender, _DGTMaskDateEvents_ErrorEvent e);
 
     public class AxGTMaskDateEventMulticaster : GTMaskDate._DGTMaskDateEvents
