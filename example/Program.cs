@@ -9,6 +9,7 @@ namespace Example
 	// is handed to the control's event sink as the ActiveX control would hand it.
 	class Program
 	{
+		[STAThread]
 		static void Main(string[] args)
 		{
 			Form form = new Form();
